@@ -487,9 +487,9 @@ namespace moxa_host
 				ival=(double)(double)ch1time.Value/cppix;
 				double refmmx=1;
 				if(gMax<refMaxT){
-					// This is integer division, so the reference stretch factor is whole. With
-					// refMaxT=60 and gMax=20 it is 3, but with 60 and 40 it is 1.
-					refmmx=refMaxT/gMax;
+					// The reference stretch factor is its length over the graph's. With
+					// refMaxT=60 and gMax=20 it is 3, and with 60 and 40 it is 1.5.
+					refmmx=(double)refMaxT/gMax;
 				}
 				//グラフ描画
 				for(int i=0;i<cppix;i++){
@@ -2095,7 +2095,7 @@ namespace moxa_host
 			// matches at i=0, so ad[i-1] is always a valid index.
 			if (x<5.0)
 				return (x);
-			for(int i=0;i<33;i++){
+			for(int i=0;i<34;i++){
 				// The loop finds the first table entry above x and interpolates between it and the
 				// entry before. For example, x=41 lies between 40 and 45, giving 42 + (48-42)/5*1
 				// = 43.2. The input must stay below 130, the last entry scanned.
