@@ -1,8 +1,8 @@
 // Stand-in for the chart library System.Windows.Forms.DataVisualization, which Debian's Mono
 // ships only as an outline whose members throw NotImplementedException. It holds only the members
 // that src/moxath.cs uses and is a plain renderer: each series' points, joined by lines or drawn
-// as dots in the series' colour and width, mapped from the first chart area's axes onto the
-// control. No legend, labels, grid or styles.
+// as dots in the series' colour and width, mapped from the first chart area's axes onto the plot
+// area. No legend, labels, grid or styles.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -19,6 +19,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
 		private ChartAreaCollection chartAreas = new ChartAreaCollection();
 		private LegendCollection legends = new LegendCollection();
 		private SeriesCollection series;
+
+		// The plot area in pixels: moxath's dotted threshold line spans x 80 to 826 and puts the
+		// axis maximum at y 30 and the minimum at y 560.
+		private static readonly RectangleF plot = RectangleF.FromLTRB(80, 30, 826, 560);
 
 		public Chart()
 		{
@@ -56,8 +60,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
 				foreach (PointF p in s.Points.XY)
 				{
 					pixels.Add(new PointF(
-						(float)((p.X - ax.Minimum) / (ax.Maximum - ax.Minimum) * Width),
-						(float)((ay.Maximum - p.Y) / (ay.Maximum - ay.Minimum) * Height)));
+						(float)(plot.Left + (p.X - ax.Minimum) / (ax.Maximum - ax.Minimum) * plot.Width),
+						(float)(plot.Top + (ay.Maximum - p.Y) / (ay.Maximum - ay.Minimum) * plot.Height)));
 				}
 				if (s.ChartType == SeriesChartType.Line)
 				{
