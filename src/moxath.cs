@@ -666,6 +666,11 @@ namespace moxa_host
 				serialPort1.Handshake=Handshake.None;
 				try{
 					serialPort1.Open();
+					// Mono never raises DataReceived, so there a thread hands each waiting line
+					// to its handler until the port is closed.
+					if(Type.GetType("Mono.Runtime")!=null){
+						new Thread(pollSerial){IsBackground=true}.Start();
+					}
 					if(sound.Checked){
 						sp = new SoundPlayer("se_maoudamashii_onepoint23.wav");
 						sp.Play();
@@ -699,6 +704,17 @@ namespace moxa_host
 					MessageBox.Show(ex.Message);
 				}
 			}
+		}
+		private void pollSerial()
+		{
+			try{
+				while(serialPort1.IsOpen){
+					if(serialPort1.BytesToRead>0)
+						serialPort1_DataReceived(serialPort1,null);
+					else
+						Thread.Sleep(10);
+				}
+			}catch{}
 		}
 		private void setSerialsioselect()
 		{
