@@ -1470,7 +1470,11 @@ namespace moxa_host
 			var text = "http://www.northwind-instruments.example";
 			try
 			{
-				Process.Start(text);
+				// Mono no longer hands a URL to the desktop, so there xdg-open opens it.
+				if (Type.GetType("Mono.Runtime") != null)
+					Process.Start("xdg-open", text);
+				else
+					Process.Start(text);
 			}
 			catch (Win32Exception ex)
 			{
