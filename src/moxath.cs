@@ -364,6 +364,15 @@ namespace moxa_host
 			pCursol.Size 	= pictureCursol.Size;
 			pCursol.BackColor = Color.Transparent;
 
+			// Mono stacks the child windows out of their order, so that basePicture would cover
+			// the controls above it: once shown, each is brought up again, the last first.
+			if(Type.GetType("Mono.Runtime")!=null){
+				Shown+=delegate{
+					for(int i=0;i<Controls.Count;i++)
+						Controls[Controls.Count-1].BringToFront();
+				};
+			}
+
 
 
 
