@@ -45,6 +45,7 @@ namespace moxa_host.Tests
 		public void CloseWindow()
 		{
 			answers.ForEach(t => t.Dispose());
+			answers.Clear();
 			w.Dispose();
 			Directory.Delete(dir, true);
 		}
