@@ -24,6 +24,8 @@ namespace moxa_host
 		private static int cpmax=200;
 		private static int gSpan = 200;
 		private static int refLine = 1;
+		// Mono needs a few joins of its own; .NET Framework runs without them.
+		private static bool onMono = Type.GetType("Mono.Runtime") != null;
 
 		private static int gMin=0;
 		private static int gMax=0;
@@ -366,7 +368,7 @@ namespace moxa_host
 
 			// Mono stacks the child windows out of their order, so that basePicture would cover
 			// the controls above it: once shown, each is brought up again, the last first.
-			if(Type.GetType("Mono.Runtime")!=null){
+			if(onMono){
 				Shown+=delegate{
 					for(int i=0;i<Controls.Count;i++)
 						Controls[Controls.Count-1].BringToFront();
@@ -677,7 +679,7 @@ namespace moxa_host
 					serialPort1.Open();
 					// Mono never raises DataReceived, so there a thread hands each waiting line
 					// to its handler until the port is closed.
-					if(Type.GetType("Mono.Runtime")!=null){
+					if(onMono){
 						new Thread(pollSerial){IsBackground=true}.Start();
 					}
 					if(sound.Checked){
@@ -1480,7 +1482,7 @@ namespace moxa_host
 			try
 			{
 				// Mono no longer hands a URL to the desktop, so there xdg-open opens it.
-				if (Type.GetType("Mono.Runtime") != null)
+				if (onMono)
 					Process.Start("xdg-open", text);
 				else
 					Process.Start(text);
