@@ -668,14 +668,14 @@ namespace moxa_host
 			else
 			{
 
-				// This throws if no port is listed, because SelectedItem is then null.
-				serialPort1.PortName=sioselect.SelectedItem.ToString();
-				serialPort1.BaudRate=38400;
-				serialPort1.DataBits=8;
-				serialPort1.Parity=Parity.None;
-				serialPort1.StopBits=StopBits.One;
-				serialPort1.Handshake=Handshake.None;
+				// With no port listed SelectedItem is null, and that is reported like a failed open.
 				try{
+					serialPort1.PortName=sioselect.SelectedItem.ToString();
+					serialPort1.BaudRate=38400;
+					serialPort1.DataBits=8;
+					serialPort1.Parity=Parity.None;
+					serialPort1.StopBits=StopBits.One;
+					serialPort1.Handshake=Handshake.None;
 					serialPort1.Open();
 					// Mono never raises DataReceived, so there a thread hands each waiting line
 					// to its handler until the port is closed.
@@ -1292,15 +1292,15 @@ namespace moxa_host
 				ch4mJ.Text=tmJ4.ToString("0.0");
 				ch5mJ.Text=tmJ5.ToString("0.0");
 				double tm;
-				if(ss1>slimit){tm=(se1-ss1)*ival;}else{tm=0;}
+				if(ss1!=0){tm=(se1-ss1)*ival;}else{tm=0;}
 				ch1T.Text=tm.ToString("0.0");
-				if(ss2>slimit){tm=(se2-ss2)*ival;}else{tm=0;}
+				if(ss2!=0){tm=(se2-ss2)*ival;}else{tm=0;}
 				ch2T.Text=tm.ToString("0.0");
-				if(ss3>slimit){tm=(se3-ss3)*ival;}else{tm=0;}
+				if(ss3!=0){tm=(se3-ss3)*ival;}else{tm=0;}
 				ch3T.Text=tm.ToString("0.0");
-				if(ss4>slimit){tm=(se4-ss4)*ival;}else{tm=0;}
+				if(ss4!=0){tm=(se4-ss4)*ival;}else{tm=0;}
 				ch4T.Text=tm.ToString("0.0");
-				if(ss5>slimit){tm=(se5-ss5)*ival;}else{tm=0;}
+				if(ss5!=0){tm=(se5-ss5)*ival;}else{tm=0;}
 				ch5T.Text=tm.ToString("0.0");
 				z1.Text=cp1.ToString("0");z2.Text=cp2.ToString("0");z3.Text=cp3.ToString("0");
 				z4.Text=cp4.ToString("0");z5.Text=cp5.ToString("0");
@@ -1668,7 +1668,7 @@ namespace moxa_host
 
 		private void pictureBox2_Click_1(object sender, System.EventArgs e)
 		{
-			serialPort1.DiscardInBuffer();
+			if(serialPort1.IsOpen) serialPort1.DiscardInBuffer();
 
 			form2Instance=new Form2();
 			{
