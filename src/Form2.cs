@@ -333,14 +333,14 @@ namespace moxa_host
             string s;
             int val, adrs;
 
-            s = s_number.Text;
+            s = s_number.Text.PadLeft(6, '0');
 
             adrs = 40;
             try
             {
-                // The last character goes to address 40, the ones cell, matching serialNumber. The
-                // text must have at least six digits, or the loop stops at the first failure and
-                // keeps the pairs already added.
+                // The last character goes to address 40, the ones cell, matching serialNumber. A
+                // shorter text is padded with the zeros that serialNumber drops. A non-digit stops
+                // the loop at the first failure and keeps the pairs already added.
                 for (int i = 5; i >= 0; i--)
                 {
                     val = int.Parse(s.Substring(i, 1));
@@ -357,13 +357,45 @@ namespace moxa_host
                 Console.WriteLine("error");
             }
 
-            // The addresses must match offset1a through offsetsa.
-            bin2str(4, ch1offset.Text);
-            bin2str(6, ch2offset.Text);
-            bin2str(8, ch3offset.Text);
-            bin2str(10, ch4offset.Text);
-            bin2str(12, ch5offset.Text);
-            bin2str(14, system.Text);
+            // A date typed into the unlocked box is written as update_date writes it, its last
+            // digit to address 46.
+            if (!date.ReadOnly)
+            {
+                s = date.Text;
+                adrs = 46;
+                try
+                {
+                    for (int i = 7; i >= 0; i--)
+                    {
+                        val = int.Parse(s.Substring(i, 1));
+                        senddata += adrs++;
+                        senddata += ",";
+                        senddata += val;
+                        senddata += "/";
+                    }
+                }
+                catch
+                {
+                    Console.WriteLine("error");
+                }
+            }
+
+            // The addresses must match offset1a through offsetsa. An offset that is not an
+            // integer is reported, and the dialog stays open for it to be corrected.
+            try
+            {
+                bin2str(4, ch1offset.Text);
+                bin2str(6, ch2offset.Text);
+                bin2str(8, ch3offset.Text);
+                bin2str(10, ch4offset.Text);
+                bin2str(12, ch5offset.Text);
+                bin2str(14, system.Text);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
 
 
 
@@ -405,10 +437,9 @@ namespace moxa_host
 
             char[] sp = new char[2] { ' ', '\n' };
             char[] dlm = new char[2] { '/', '\n' };
-            // Takes the date part of the culture's general format and splits it on "/". For
-            // example, "2024/05/09" becomes "20240509" when the culture orders year, month and day
-            // with zero padding.
-            string[] s = Now.ToString("G").Split(sp)[0].Split(dlm);
+            // Takes the date as year, month and day with zero padding, whatever the culture, and
+            // splits it on "/". For example, "2024/05/09" becomes "20240509".
+            string[] s = Now.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture).Split(sp)[0].Split(dlm);
 
             s[0] = s[0] + s[1] + s[2];
 
