@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -19,6 +21,14 @@ namespace moxa_host.Tests
 			w.sioselect.Items.Add(dir + "/app");
 			w.sioselect.SelectedItem = dir + "/app";
 			var connect = Get<Button>("connect");
+			// With no port chosen the click reports the error and stays disconnected.
+			w.sioselect.SelectedItem = null;
+			bool told = false;
+			Answer(m => { told = true; m.Close(); });
+			connect.PerformClick();
+			Assert.IsTrue(told);
+			Assert.AreEqual("接続", connect.Text);
+			w.sioselect.SelectedItem = dir + "/app";
 			connect.PerformClick();
 			Assert.AreEqual("0x20,20\r\n0x21,20\r\n0x22,20\r\n0x23,20\r\n0x24,20\r\n2,30\r\n1,10\r\n0x36,0\r\n", Receive("0x36,0\r\n"));
 			Assert.AreEqual("切断", connect.Text);
@@ -147,12 +157,15 @@ namespace moxa_host.Tests
 				Type(d, "ch4offset", "300");
 				Type(d, "ch5offset", "0");
 				Type(d, "system", "-1");
+				// A culture that puts the month first writes the same digits.
+				Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
 				Call(d, "update_date_Click", d, EventArgs.Empty);
+				// A date typed over it is written as well.
+				Type(d, "date", "20250102");
 				Call(d, "save_Click", d, EventArgs.Empty);
 			});
-			string today = DateTime.Now.ToString("yyyyMMdd");
-			string date = string.Concat(Enumerable.Range(0, 8).Select(i => (46 + i) + "," + today[7 - i] + "/"));
-			Assert.AreEqual(date + "40,6/41,5/42,4/43,3/44,2/45,1/4,254/5,255/6,0/7,0/8,1/9,0/10,44/11,1/12,0/13,0/14,255/15,255/\r\nR\r\n", Receive("\r\nR\r\n"));
+			Func<string, string> date = digits => string.Concat(Enumerable.Range(0, 8).Select(i => (46 + i) + "," + digits[7 - i] + "/"));
+			Assert.AreEqual(date(DateTime.Now.ToString("yyyyMMdd")) + "40,6/41,5/42,4/43,3/44,2/45,1/" + date("20250102") + "4,254/5,255/6,0/7,0/8,1/9,0/10,44/11,1/12,0/13,0/14,255/15,255/\r\nR\r\n", Receive("\r\nR\r\n"));
 		}
 
 		[Test]

@@ -194,6 +194,23 @@ namespace moxa_host.Tests
 		}
 
 		[Test]
+		public void ServiceDialogWithoutTheBoardOpensAndAsksForAnOffset()
+		{
+			bool told = false, open = false;
+			Answer(d =>
+			{
+				// The offset boxes are empty: save reports it and leaves the dialog open.
+				Answer(m => { told = true; m.Close(); });
+				Call(d, "save_Click", d, EventArgs.Empty);
+				open = d.Visible;
+				d.Close();
+			});
+			Click(Get<PictureBox>("pictureBox2"));
+			Assert.IsTrue(told);
+			Assert.IsTrue(open);
+		}
+
+		[Test]
 		public void ZzExitClosesTheWindow()
 		{
 			Get<ToolStripMenuItem>("endToolStripMenuItem").PerformClick();

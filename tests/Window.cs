@@ -111,7 +111,7 @@ namespace moxa_host.Tests
 			answers.Add(timer);
 			timer.Tick += (s, e) =>
 			{
-				Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+				Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
 				if (dialog == null)
 					return;
 				timer.Dispose();
