@@ -11,7 +11,6 @@ using System.Diagnostics;
 using System.Resources;
 using System.ComponentModel;
 using System.IO.Ports;
-using TrackBar=System.Windows.Forms.TrackBar;
 
 
 namespace moxa_host
@@ -338,7 +337,6 @@ namespace moxa_host
 			Plottemp();
 			cs[1]=cs[2]=cs[3]=cs[4]=cs[5]=0;
 			//バージョン情報
-			System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.GetExecutingAssembly().Location);
 			version.Text="Ver.3.0.5";
 
 			//基本画面
@@ -458,11 +456,11 @@ namespace moxa_host
 				tempchart.Series["ref4"].ChartType=SeriesChartType.Line;
 				tempchart.Series["ref5"].ChartType=SeriesChartType.Line;
 			}
-			tempchart.ChartAreas[0].AxisY.Maximum=(double)Tmax;
-			tempchart.ChartAreas[0].AxisY.Minimum=(double)Tmin;
+			tempchart.ChartAreas[0].AxisY.Maximum=Tmax;
+			tempchart.ChartAreas[0].AxisY.Minimum=Tmin;
 			tempchart.ChartAreas[0].AxisX.Maximum=gMax;
 			tempchart.ChartAreas[0].AxisX.Minimum=gMin;
-			tempchart.ChartAreas[0].AxisY.Interval=(int)(5.0);
+			tempchart.ChartAreas[0].AxisY.Interval=5;
 			tempchart.Series["ch4" ].Color=Color.Green;
 			tempchart.Series["ch3" ].Color=Color.Orange;
 			tempchart.Series["ch2" ].Color=Color.Red;
@@ -490,12 +488,10 @@ namespace moxa_host
 				int ch5pix=0;
 				int refpix=0;
 				gSpan=gMax-gMin;
-				double x=gMin;
-				int gMaxp=gMax;
 				// ival is the seconds per sample: the measuring time spread over 200 samples. For
 				// example, 20 s gives 0.1 s per sample. It scales the heat sums and the
 				// time-above-threshold values.
-				ival=(double)(double)ch1time.Value/cppix;
+				ival=(double)ch1time.Value/cppix;
 				double refmmx=1;
 				if(gMax<refMaxT){
 					// The reference stretch factor is its length over the graph's. With
@@ -598,7 +594,6 @@ namespace moxa_host
 				double T1=0.0;
 				double T2=0.0;
 				double T3=0.0;
-				double T=0;
 				// Rs is the probe resistance in kOhm from a divider against Rc on a 4095 full
 				// scale. For example, ad=2048 gives about 20.0 kOhm. ad must lie between 1 and
 				// 4094, or Rs is infinite or not positive and the logarithm below is undefined.
@@ -863,13 +858,6 @@ namespace moxa_host
 			}
 			Console.WriteLine(refThl);
 			//thlnew
-			double tr1J=0;
-			double tr2J=0;
-			double tr3J=0;
-			double tr4J=0;
-			double tr5J=0;
-
-
 			int thl1=0;
 			int thl2=0;
 			int thl3=0;
@@ -882,12 +870,6 @@ namespace moxa_host
 			int mr5=0;
 
 
-			double chliptmp1;
-			double atmp1;
-			double atmp2;
-			double atmp3;
-			double atmp4;
-			double atmp5;
 
 			//データー読みだし開始
 			int re_p=0;
@@ -923,8 +905,6 @@ namespace moxa_host
 
 				//参照データJ計算
 				if(ref1[i]>slimit && i !=0){
-					chliptmp1=ref1[i];
-					atmp1=ref1[i-1]-slimit;
 					double rchliptmp1=ref1[i]-slimit;
 					if(rchliptmp1<0)
 						rchliptmp1=0;
@@ -933,32 +913,24 @@ namespace moxa_host
 					r1J=r1J+ethermQuantity*(rchliptmp1)*JCorrect;
 				}
 				if(ref2[i]>slimit && i !=0){
-					chliptmp1=ref2[i];
-					atmp2=ref2[i-1];
 					double rchliptmp1=ref2[i]-slimit;
 					if(rchliptmp1<0)
 						rchliptmp1=0;
 					r2J=r2J+ethermQuantity*(rchliptmp1)*JCorrect;
 				}
 				if(ref3[i]>slimit && i !=0){
-					chliptmp1=ref3[i];
-					atmp3=ref3[i-1];
 					double rchliptmp1=ref3[i]-slimit;
 					if(rchliptmp1<0)
 						rchliptmp1=0;
 					r3J=r3J+ethermQuantity*(rchliptmp1)*JCorrect;
 				}
 				if(ref4[i]>slimit && i !=0){
-					chliptmp1=ref4[i];
-					atmp4=ref4[i-1];
 					double rchliptmp1=ref4[i]-slimit;
 					if(rchliptmp1<0)
 						rchliptmp1=0;
 					r4J=r4J+ethermQuantity*(rchliptmp1)*JCorrect;
 				}
 				if(ref5[i]>slimit && i !=0){
-					chliptmp1=ref5[i];
-					atmp5=ref5[i-1];
 					double rchliptmp1=ref5[i]-slimit;
 					if(rchliptmp1<0)
 						rchliptmp1=0;
@@ -1092,7 +1064,6 @@ namespace moxa_host
 								// 0.1 * (45-36) ≈ 15.04 mJ for one sample.
 								if((int)ch1[cp1]>limit && cp1>0 )
 								{
-									double chliptmp1=ch1[cp1];
 									double atmp1=ch1[cp1]-slimit;
 									tmJ1=tmJ1+ethermQuantity*ival*(atmp1);
 								}
@@ -1233,7 +1204,6 @@ namespace moxa_host
 				try{
 					temp=ch1[cp1]=ad2Celsius(int.Parse(sv[0]));
 					if(((int)ch1[cp1]>limit) && cp1>0 ){
-						double chliptmp1=ch1[cp1];
 						double atmp1=ch1[cp1]-slimit;
 						// In this path only readings at or above the threshold add heat, so the
 						// sum never decreases.
@@ -1244,7 +1214,6 @@ namespace moxa_host
 					if(temp>maxT1)maxT1=temp;
 					temp=ch2[cp2]=ad2Celsius(int.Parse(sv[1]));
 					if(((int)ch2[cp2]>limit) && cp2>0 ){
-						double chliptmp1=ch2[cp2];
 						double atmp1=ch2[cp2]-slimit;
 						if(atmp1>=0.0)
 							tmJ2=tmJ2+ethermQuantity*ival*(atmp1);
@@ -1252,7 +1221,6 @@ namespace moxa_host
 					if(temp>maxT2)maxT2=temp;
 					temp=ch3[cp3]=ad2Celsius(int.Parse(sv[2]));
 					if(((int)ch3[cp3]>limit) && cp3>0 ){
-						double chliptmp1=ch3[cp3];
 						double atmp1=ch3[cp3]-slimit;
 
 						if(atmp1>=0.0)
@@ -1261,7 +1229,6 @@ namespace moxa_host
 					if(temp>maxT3)maxT3=temp;
 					temp=ch4[cp4]=ad2Celsius(int.Parse(sv[3]));
 					if(((int)ch4[cp4]>limit) && cp4>0 ){
-						double chliptmp1=ch4[cp4];
 						double atmp1=ch4[cp4]-slimit;
 
 						if(atmp1>=0.0)
@@ -1270,7 +1237,6 @@ namespace moxa_host
 					if(temp>maxT4)maxT4=temp;
 					temp=ch5[cp5]=ad2Celsius(int.Parse(sv[4]));
 					if(((int)ch5[cp5]>limit) && cp5>0 ){
-						double chliptmp1=ch5[cp5];
 
 						double atmp1=ch5[cp5]-slimit;
 						if(atmp1>=0.0)
@@ -1787,7 +1753,7 @@ namespace moxa_host
 			int dif=csr-low;
 			// Maps a temperature to a vertical pixel between 560 (axis minimum) and 30 (axis
 			// maximum). For example, 36 ℃ on a 20-70 axis gives 560 - 530*16/50 ≈ 391.
-			double lngh=(double)dif/(double)(temdif);
+			double lngh=(double)dif/temdif;
 			double pix=grdif*lngh;
 			dif=lower-(int)pix;
 
