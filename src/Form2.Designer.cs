@@ -113,7 +113,7 @@ namespace moxa_host
             this.getdata.TabIndex = 6;
             this.getdata.Text = "GET DATA";
             this.getdata.UseVisualStyleBackColor = true;
-            this.getdata.Click += new System.EventHandler(this.button1_Click);
+            this.getdata.Click += new System.EventHandler(this.getdata_Click);
             // 
             // save
             // 

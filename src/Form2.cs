@@ -140,7 +140,7 @@ namespace moxa_host
 
 
         //Get the data 
-        private void button1_Click(object sender, EventArgs e)
+        private void getdata_Click(object sender, EventArgs e)
         {
             // The code is hashed as SHA-256 and compared as uppercase hex against two stored
             // hashes.

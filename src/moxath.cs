@@ -1001,10 +1001,10 @@ namespace moxa_host
 				Console.WriteLine("get eeprom");
 				Console.WriteLine(data);
 				char[] delimiterChars ={',','\n'};
-				string[] timeA=data.Split(delimiterChars);
+				string[] fields=data.Split(delimiterChars);
 				for(int i=0;i<256;i++){
 					try{
-						eepromvalue[i]=int.Parse(timeA[i]);
+						eepromvalue[i]=int.Parse(fields[i]);
 						Console.WriteLine(eepromvalue[i]);
 					}catch{}
 				}
@@ -1013,12 +1013,12 @@ namespace moxa_host
 			}
 			if(cmd==3){//温度計の温度
 				char[] delimiterChars ={'=','\n','\r'};
-				string[] timeA=data.Split(delimiterChars);
+				string[] fields=data.Split(delimiterChars);
 				// 683 is the fallback reading when the reply cannot be parsed. It sits near the 25
 				// ℃ point of ad2Celsius.
 				int tsys=683;
 				try{
-					tsys=int.Parse(timeA[1]);
+					tsys=int.Parse(fields[1]);
 				}catch{}
 				double aa=ad2Celsius(tsys);
 				sys_temp.Text=aa.ToString("0.0");
@@ -1339,7 +1339,7 @@ namespace moxa_host
 			// The threshold line is redrawn on every ninth tick, because drawing with
 			// CreateGraphics is lost whenever the control repaints.
 			if(linec>8){
-				tempchart_Paint((int)lowerLimit.Value);
+				drawLowerLimit((int)lowerLimit.Value);
 				linec=0;
 			}
 			tcounter++;
@@ -1409,15 +1409,15 @@ namespace moxa_host
 			System.Drawing.Graphics canvasGrp = System.Drawing.Graphics.FromImage(canvas);
 
 			//Graphicsのデバイスコンテキストを取得する
-			IntPtr hogeDC = g.GetHdc();
-			IntPtr fugaDC = canvasGrp.GetHdc();
+			IntPtr ctrlDC = g.GetHdc();
+			IntPtr canvasDC = canvasGrp.GetHdc();
 
 			//Bitmapオブジェクトにbmpの内容を描画する
-			BitBlt(fugaDC, 0, 0, canvas.Width, canvas.Height, hogeDC, 0, 0, SRCCOPY);
+			BitBlt(canvasDC, 0, 0, canvas.Width, canvas.Height, ctrlDC, 0, 0, SRCCOPY);
 
 			//デバイスコンテキストを解放する
-			g.ReleaseHdc(hogeDC);
-			canvasGrp.ReleaseHdc(fugaDC);
+			g.ReleaseHdc(ctrlDC);
+			canvasGrp.ReleaseHdc(canvasDC);
 
 			//リソースを解放する
 			canvasGrp.Dispose();
@@ -1463,7 +1463,7 @@ namespace moxa_host
 			}
 		}
 
-		private void label12_Click(object sender, System.EventArgs e)
+		private void labelCh1_Click(object sender, System.EventArgs e)
 		{
 			for (int j = 0; j < 200; j++)
 			{
@@ -1478,7 +1478,7 @@ namespace moxa_host
 			ch1T.Text="";
 		}
 
-		private void label13_Click(object sender, System.EventArgs e)
+		private void labelCh2_Click(object sender, System.EventArgs e)
 		{
 			for (int j = 0; j < 200; j++)
 			{
@@ -1628,7 +1628,7 @@ namespace moxa_host
 			await Task.Delay(100);
 			limit=int.Parse(lowerLimit.Text);
 			limit=(int)lowerLimit.Value;
-			tempchart_Paint(limit);
+			drawLowerLimit(limit);
 			clickS();
 		}
 
@@ -1737,7 +1737,7 @@ namespace moxa_host
 		}
 
 
-		private async void tempchart_Paint(int csr)
+		private async void drawLowerLimit(int csr)
 		{
 			int lower=560;
 			int upper=30;
@@ -1746,9 +1746,9 @@ namespace moxa_host
 			await Task.Delay(100);
 			//描画
 
-			int diff=int.Parse(tempmax.Text);
+			int high=int.Parse(tempmax.Text);
 			int low=int.Parse(tempmin.Text);
-			int temdif=(diff-low);
+			int temdif=(high-low);
 			int grdif=(lower-upper);
 			int dif=csr-low;
 			// Maps a temperature to a vertical pixel between 560 (axis minimum) and 30 (axis
@@ -1857,7 +1857,7 @@ namespace moxa_host
 			Plottemp();
 		}
 
-		private void radioButton8_CheckedChanged(object sender, System.EventArgs e)
+		private void normalBack_CheckedChanged(object sender, System.EventArgs e)
 		{
 			basePicture.Image = bmp;
 		}
@@ -1872,7 +1872,7 @@ namespace moxa_host
 
 		}
 
-		private void radioButton8_CheckedChanged_1(object sender, System.EventArgs e)
+		private void radioButton8_CheckedChanged(object sender, System.EventArgs e)
 		{
 			basePicture.Image = bmp3;
 		}
@@ -1991,7 +1991,7 @@ namespace moxa_host
 		}
 
 
-		private void checkBox3_CheckedChanged(object sender, System.EventArgs e)
+		private void emphasisGraph_CheckedChanged(object sender, System.EventArgs e)
 		{
 			if(emphasisGraph.Checked){
 				lineWidth=4;
@@ -2515,7 +2515,7 @@ namespace moxa_host
 			this.labelCh1.Size = new System.Drawing.Size(32, 14);
 			this.labelCh1.TabIndex = 28;
 			this.labelCh1.Text = "CH1";
-			this.labelCh1.Click += new System.EventHandler(this.label12_Click);
+			this.labelCh1.Click += new System.EventHandler(this.labelCh1_Click);
 			// labelCh2
 			this.labelCh2.AutoSize = true;
 			this.labelCh2.BackColor = System.Drawing.Color.Red;
@@ -2526,7 +2526,7 @@ namespace moxa_host
 			this.labelCh2.Size = new System.Drawing.Size(32, 14);
 			this.labelCh2.TabIndex = 29;
 			this.labelCh2.Text = "CH2";
-			this.labelCh2.Click += new System.EventHandler(this.label13_Click);
+			this.labelCh2.Click += new System.EventHandler(this.labelCh2_Click);
 			// labelCh3
 			this.labelCh3.AutoSize = true;
 			this.labelCh3.BackColor = System.Drawing.Color.Orange;
@@ -3448,7 +3448,7 @@ namespace moxa_host
 			this.radioButton8.TabStop = true;
 			this.radioButton8.Text = "半米粒大実技試験";
 			this.radioButton8.UseVisualStyleBackColor = true;
-			this.radioButton8.CheckedChanged += new System.EventHandler(this.radioButton8_CheckedChanged_1);
+			this.radioButton8.CheckedChanged += new System.EventHandler(this.radioButton8_CheckedChanged);
 			// testBack
 			this.testBack.AutoSize = true;
 			this.testBack.Location = new System.Drawing.Point(8, 39);
@@ -3468,7 +3468,7 @@ namespace moxa_host
 			this.normalBack.TabStop = true;
 			this.normalBack.Text = "normalBack";
 			this.normalBack.UseVisualStyleBackColor = true;
-			this.normalBack.CheckedChanged += new System.EventHandler(this.radioButton8_CheckedChanged);
+			this.normalBack.CheckedChanged += new System.EventHandler(this.normalBack_CheckedChanged);
 			// hScrollBar1
 			this.hScrollBar1.LargeChange = 1;
 			this.hScrollBar1.Location = new System.Drawing.Point(537, 610);
@@ -3634,7 +3634,7 @@ namespace moxa_host
 			this.emphasisGraph.TabIndex = 173;
 			this.emphasisGraph.Text = "計測グラフ強調";
 			this.emphasisGraph.UseVisualStyleBackColor = true;
-			this.emphasisGraph.CheckedChanged += new System.EventHandler(this.checkBox3_CheckedChanged);
+			this.emphasisGraph.CheckedChanged += new System.EventHandler(this.emphasisGraph_CheckedChanged);
 			// moveGraph
 			this.moveGraph.Location = new System.Drawing.Point(1077, 251);
 			this.moveGraph.Name = "moveGraph";
