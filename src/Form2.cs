@@ -10,8 +10,7 @@ namespace moxa_host
     public partial class Form2 : Form
     {
         /// <summary>
-        /// Start addresses of the two-byte offsets, stored low byte first. The save handler passes
-        /// the same numbers as literals.
+        /// Start addresses of the two-byte offsets, stored low byte first.
         /// </summary>
         private int offset1a = 4;
         private int offset2a = 6;
@@ -326,7 +325,7 @@ namespace moxa_host
 
         private void save_Click(object sender, EventArgs e)
         {
-            for (int i = 40; i < 46; i++)
+            for (int i = snuma; i < snuma + 6; i++)
             {
                 eepr[i] = 0;
             }
@@ -335,7 +334,7 @@ namespace moxa_host
 
             s = s_number.Text.PadLeft(6, '0');
 
-            adrs = 40;
+            adrs = snuma;
             try
             {
                 // The last character goes to address 40, the ones cell, matching serialNumber. A
@@ -344,7 +343,7 @@ namespace moxa_host
                 for (int i = 5; i >= 0; i--)
                 {
                     val = int.Parse(s.Substring(i, 1));
-                    eepr[45 - i] = val;
+                    eepr[snuma + 5 - i] = val;
 
                     senddata += adrs++;
                     senddata += ",";
@@ -362,7 +361,7 @@ namespace moxa_host
             if (!date.ReadOnly)
             {
                 s = date.Text;
-                adrs = 46;
+                adrs = idate;
                 try
                 {
                     for (int i = 7; i >= 0; i--)
@@ -380,16 +379,16 @@ namespace moxa_host
                 }
             }
 
-            // The addresses must match offset1a through offsetsa. An offset that is not an
-            // integer is reported, and the dialog stays open for it to be corrected.
+            // An offset that is not an integer is reported, and the dialog stays open for it to be
+            // corrected.
             try
             {
-                bin2str(4, ch1offset.Text);
-                bin2str(6, ch2offset.Text);
-                bin2str(8, ch3offset.Text);
-                bin2str(10, ch4offset.Text);
-                bin2str(12, ch5offset.Text);
-                bin2str(14, system.Text);
+                bin2str(offset1a, ch1offset.Text);
+                bin2str(offset2a, ch2offset.Text);
+                bin2str(offset3a, ch3offset.Text);
+                bin2str(offset4a, ch4offset.Text);
+                bin2str(offset5a, ch5offset.Text);
+                bin2str(offsetsa, system.Text);
             }
             catch (Exception ex)
             {
@@ -445,7 +444,7 @@ namespace moxa_host
 
             date.Text = s[0];
             int val, adrs;
-            adrs = 46;
+            adrs = idate;
             try
             {
                 // The last digit goes to address 46, matching installdate. The dialog stays open,
