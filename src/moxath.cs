@@ -23,7 +23,7 @@ namespace moxa_host
 		private static int cpmax=200;
 		private static int gSpan = 200;
 		private static int refLine = 1;
-		// Mono needs a few joins of its own; .NET Framework runs without them.
+		// Mono needs a few workarounds of its own; .NET Framework runs without them.
 		private static bool onMono = Type.GetType("Mono.Runtime") != null;
 
 		private static int gMin=0;
