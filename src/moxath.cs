@@ -577,8 +577,6 @@ namespace moxa_host
 			double a,b;
 			if(moxathType==0)
 			{
-				a=0;
-				b=0;
 				// The first branch is a plain beta-equation conversion of a 12-bit reading, with
 				// 4303 as the beta constant. It is only reached when moxathType is 0.
 				a= Math.Log((4095.0*(100.0/ad)-100.0)/100.0)/4303.0;
@@ -1760,7 +1758,6 @@ namespace moxa_host
 			Graphics g;
 
 			Pen pen = new Pen(Color.Blue , 4);
-			Pen pen2 = new Pen(Color.White , 2);
 			pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot;
 			g=pCursol.CreateGraphics();
 
@@ -1772,7 +1769,6 @@ namespace moxa_host
 			pCursol.Location=new Point(0,dif);
 			g.DrawLine(pen,p1,p2);
 			pen.Dispose();
-			pen2.Dispose();
 			g.Dispose();
 		}
 
