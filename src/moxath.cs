@@ -1632,8 +1632,6 @@ namespace moxa_host
 
 		private void pictureBox2_Click_1(object sender, System.EventArgs e)
 		{
-			if(serialPort1.IsOpen) serialPort1.DiscardInBuffer();
-
 			form2Instance=new Form2();
 			{
 			// The EEPROM dump is requested before the dialog opens, so cmd=2 is set while the
