@@ -19,7 +19,6 @@ namespace moxa_host.Tests
 		public void ConnectSendsTheSettingsAndDisconnectCloses()
 		{
 			w.sioselect.Items.Add(dir + "/app");
-			w.sioselect.SelectedItem = dir + "/app";
 			var connect = Get<Button>("connect");
 			// With no port chosen the click reports the error and stays disconnected.
 			w.sioselect.SelectedItem = null;
